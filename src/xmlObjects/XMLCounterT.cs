@@ -1,0 +1,16 @@
+using System;
+
+namespace XMLSoapClient.xmlObjects
+{
+    /// <summary>
+    /// Gives the counter the XML type name "printCounter" and no namespace for standalone
+    /// serialization.
+    /// </summary>
+    [Serializable]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "printCounter")]
+    public class XMLCounterT : XMLCounter
+    {
+        public XMLCounterT() { }
+    }
+}
