@@ -75,9 +75,9 @@ namespace XMLSoapClient.windowsService
             }
             catch (Exception error)
             {
-                // Errors are only printed, so the process can still exit with success after a
-                // failed install.
+                // The error is printed and the process exits with a failure code.
                 Console.Error.WriteLine(error.Message);
+                Environment.ExitCode = 1;
             }
         }
         public static void UninstallService(string[] args, string logEventSource, string logName)
@@ -130,6 +130,7 @@ namespace XMLSoapClient.windowsService
             catch (Exception error)
             {
                 Console.Error.WriteLine(error.Message);
+                Environment.ExitCode = 1;
             }
         }
     }

@@ -13,4 +13,13 @@ namespace XMLSoapClient.xmlObjects
     {
         public XMLCounterT() { }
     }
+
+    /// <summary>
+    /// Root element "counters" holding the XMLCounterT items for one export.
+    /// </summary>
+    [Serializable]
+    [System.Xml.Serialization.XmlRootAttribute("counters", Namespace = "")]
+    public class XMLCountersList : LansaDex.libs.XMLBaseList<XMLCounterT>
+    {
+    }
 }

@@ -89,19 +89,21 @@ namespace XMLSoapClient.xmlObjects
                 System.Reflection.FieldInfo deviceField = device.GetType().GetField(field.Name + "Field", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 if (deviceField != null)
                 {
-                    // Assumes matching field types; a DateTime or other non-string backing field
-                    // would make SetValue throw here, as this overload has no conversion.
+                    // Copied as it is: the network device's own fields match the XML types; the
+                    // print device's dates are converted below.
                     field.SetValue(this, deviceField.GetValue(device));
                     continue;
                 }
                 else
                 {
                     // Fields not found on the network device are looked up on its nested print
-                    // device, so the outer object wins when both have one.
+                    // device, so the outer object wins when both have one. Dates become text as
+                    // in the device overload.
                     deviceField = device.printDevice.GetType().GetField(field.Name + "Field", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                     if (deviceField != null)
                     {
-                        field.SetValue(this, deviceField.GetValue(device.printDevice));
+                        object value = deviceField.GetValue(device.printDevice);
+                        field.SetValue(this, value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.ffff") : value);
                         continue;
                     }
                 }
@@ -143,5 +145,14 @@ namespace XMLSoapClient.xmlObjects
             this.operatorName = device.@operator;
 
         }
+    }
+
+    /// <summary>
+    /// Root element "devices" holding the XMLDeviceBasic items for one export.
+    /// </summary>
+    [Serializable]
+    [System.Xml.Serialization.XmlRootAttribute("devices", Namespace = "")]
+    public class XMLDevicesList : LansaDex.libs.XMLBaseList<XMLDeviceBasic>
+    {
     }
 }

@@ -100,10 +100,10 @@ namespace XMLSoapClient.xmlObjects
                 }
 
             }
-            // Counter and contact are wrapped even when the order already copied values; a null
-            // counter or contact goes to those constructors unchecked.
-            printCounter = new XMLCounterBasic(counter);
-            deliveryContact = new XMLContact(location);
+            // Counter and contact are wrapped even when the order already copied values; a device
+            // without a counter or location leaves them out.
+            printCounter = counter == null ? null : new XMLCounterBasic(counter);
+            deliveryContact = location == null ? null : new XMLContact(location);
         }
     }
     
