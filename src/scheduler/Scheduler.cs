@@ -53,7 +53,7 @@ namespace LansaDex.scheduler
                     }
                     catch (Exception error)
                     {
-                        logger.LogError(task.GetType().Name + " failed: " + error.Message, 500);
+                        logger.LogError(task.GetType().Name + " failed: " + error.GetBaseException().Message, 500);
                     }
                 }
             }
