@@ -93,6 +93,9 @@ public class ExportTests
         Assert.Equal("Berlin", (string)first.Element("deliveryContact").Element("city"));
         Assert.Equal("Yellow", (string)orders[3].Element("tonerColor"));
 
+        XElement sent = orders[1];
+        Assert.Equal(new[] { "2026-12-02", "Service", "1", "9" }, new[] { "tonerOrderSendDate", "contractType", "contractTypeValue", "estimatedDays" }.Select(n => (string)sent.Element(n)));
+
         XElement withoutLocation = orders[2];
         Assert.Equal("D101", (string)withoutLocation.Element("deviceId"));
         Assert.Equal("8800", (string)withoutLocation.Element("printCounter").Element("totalCounter"));
