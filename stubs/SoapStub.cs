@@ -117,7 +117,7 @@ namespace SoapStub
                 case "getAgentDevices":
                     return devicesOf(parameters).Where(d => d.managed || parameters["managed"] != "true").ToArray();
                 case "getAgentOrders":
-                    IEnumerable<string> deviceIds = devicesOf(parameters).Where(d => d.managed || parameters["managed"] != "true").Select(d => d.deviceId);
+                    IEnumerable<string> deviceIds = ((device[])answer("getAgentDevices", parameters)).Select(d => d.deviceId);
                     return data.orders.Where(o => deviceIds.Contains(o.deviceId)).ToArray();
                 case "getAgentDeviceByDeviceId":
                     return new networkDevice { printDevice = deviceOf(parameters) };
