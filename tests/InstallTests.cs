@@ -9,6 +9,7 @@ public class InstallTests
     public InstallTests()
     {
         TestFolders.freshEventLog();
+        Environment.ExitCode = 0;
     }
 
     [Fact]
@@ -25,9 +26,23 @@ public class InstallTests
     }
 
     [Fact]
-    public void aFailedInstallExitsWithAFailureCode()
+    public void installMovesAnEventSourceLeftInAnotherLogToTheLoggersLog()
     {
         EventLog.CreateEventSource(source, "Application");
+
+        XMLSoapClient.Program.Main(new[] { "install" });
+        Assert.Equal(0, Environment.ExitCode);
+        Assert.Equal(XMLSoapClient.Program.logName, EventLog.LogNameFromSourceName(source, "."));
+    }
+
+    [Fact]
+    public void aFailedInstallExitsWithAFailureCode()
+    {
+        // An event log store that can't be opened: a plain file stands where its folder should be.
+        string store = TestFolders.create();
+        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(store));
+        System.IO.File.WriteAllText(store, "");
+        Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + store);
         try
         {
             XMLSoapClient.Program.Main(new[] { "install" });

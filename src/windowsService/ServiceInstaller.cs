@@ -63,12 +63,23 @@ namespace XMLSoapClient.windowsService
                             if (!System.Diagnostics.EventLog.SourceExists(logEventSource)
                                 || !System.Diagnostics.EventLog.Exists(logName))
                             {
+                                if (System.Diagnostics.EventLog.SourceExists(logEventSource))
+                                {
+                                    System.Diagnostics.EventLog.DeleteEventSource(logEventSource);
+                                }
                                 System.Diagnostics.EventLog.CreateEventSource(new System.Diagnostics.EventSourceCreationData(logEventSource, logName));
                             }
                         }
                     }
                     catch
                     {
+                        try
+                        {
+                            // Undoes what Install did; rollback errors are swallowed so the
+                            // original exception is the one reported.
+                            installer.Rollback(state);
+                        }
+                        catch { }
                         throw;
                     }
                 }
