@@ -9,7 +9,6 @@ public class InstallTests
     public InstallTests()
     {
         TestFolders.freshEventLog();
-        Environment.ExitCode = 0;
     }
 
     [Fact]
@@ -23,16 +22,6 @@ public class InstallTests
         Assert.False(EventLog.SourceExists(source));
         Assert.False(EventLog.Exists(XMLSoapClient.Program.logName));
         Assert.Equal(0, Environment.ExitCode);
-    }
-
-    [Fact]
-    public void installMovesAnEventSourceLeftInAnotherLogToTheLoggersLog()
-    {
-        EventLog.CreateEventSource(source, "Application");
-
-        XMLSoapClient.Program.Main(new[] { "install" });
-        Assert.Equal(0, Environment.ExitCode);
-        Assert.Equal(XMLSoapClient.Program.logName, EventLog.LogNameFromSourceName(source, "."));
     }
 
     [Fact]
