@@ -45,6 +45,7 @@ namespace XMLSoapClient.windowsService
                 {
 
                     IDictionary state = new Hashtable();
+                    bool installed = false;
 
                     installer.UseNewContext = true;
 
@@ -53,6 +54,7 @@ namespace XMLSoapClient.windowsService
                     {
 
                         installer.Install(state);
+                        installed = true;
                         // The service must be installed before its event source is created; an
                         // install failure skips event log setup.
                         installer.Commit(state);
@@ -73,13 +75,16 @@ namespace XMLSoapClient.windowsService
                     }
                     catch
                     {
-                        try
+                        // Only a failed Install is rolled back; a later failure leaves the installed
+                        // service. Rollback errors are swallowed so the original exception is reported.
+                        if (!installed)
                         {
-                            // Undoes what Install did; rollback errors are swallowed so the
-                            // original exception is the one reported.
-                            installer.Rollback(state);
+                            try
+                            {
+                                installer.Rollback(state);
+                            }
+                            catch { }
                         }
-                        catch { }
                         throw;
                     }
                 }
