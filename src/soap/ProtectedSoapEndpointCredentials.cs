@@ -1,9 +1,6 @@
 using System.Configuration;
 using System.Xml.Serialization;
-using System.Xml.Serialization;
 using System.Security;
-using System.Xml.Serialization;
-using System.Xml.Serialization;
 
 namespace XMLSoapClient.soap
 {
