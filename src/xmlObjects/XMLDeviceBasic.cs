@@ -92,7 +92,6 @@ namespace XMLSoapClient.xmlObjects
                     // Copied as it is: the network device's own fields match the XML types; the
                     // print device's dates are converted below.
                     field.SetValue(this, deviceField.GetValue(device));
-                    continue;
                 }
                 else
                 {
@@ -104,7 +103,6 @@ namespace XMLSoapClient.xmlObjects
                     {
                         object value = deviceField.GetValue(device.printDevice);
                         field.SetValue(this, value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.ffff") : value);
-                        continue;
                     }
                 }
             }
@@ -130,8 +128,7 @@ namespace XMLSoapClient.xmlObjects
                     // 03:04:05.0600 for 60 ms; fields of other types are copied as they are.
                     if (deviceField.FieldType == typeof(DateTime))
                     {
-                        DateTime tempDate = (DateTime)deviceField.GetValue(device);
-                        field.SetValue(this, tempDate.ToString("yyyy-MM-dd HH:mm:ss.ffff"));
+                        field.SetValue(this, ((DateTime)deviceField.GetValue(device)).ToString("yyyy-MM-dd HH:mm:ss.ffff"));
                     }
 
                     else
